@@ -24,6 +24,7 @@ public class LeaderBoardPlayServicesManager
 
 	public static void SubmitScore(int score, string leaderboardId)
 	{
+		Social.ReportScore(score, leaderboardId, OnSubmitScore);
 	}
 
 	static void OnSubmitScore(bool result)
